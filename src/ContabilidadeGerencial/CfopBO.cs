@@ -1,0 +1,183 @@
+using System;
+
+namespace Domain.ContabilidadeGerencial
+{
+    /// <summary>
+    /// Business object for one fiscal operation code: name, nature, interstate flag, whether it may
+    /// be used on service invoices or transport documents, and which tax credits it grants. Every
+    /// setter reports a change only when the value actually differs.
+    /// </summary>
+    public class CfopBO : BasicBO
+	{
+		private string nome;
+
+		private bool foraDoEstado;
+
+		private bool utilizavelEmNFSe;
+
+		private bool utilizavelEmCTe;
+
+		private bool creditoIcms;
+
+		private bool creditoIcmsST;
+
+		private bool creditoIpi;
+
+		private string natureza;
+
+		public string Nome
+		{
+			get
+			{
+				return this.nome;
+			}
+			set
+			{
+				CfopBO owner = this;
+				// Ordinal comparison, so a value differing only in case or culture still counts as
+				// a change and is reported. Two nulls compare equal, so clearing an already empty
+				// name reports nothing.
+				if (string.Equals(this.nome, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				// The field is assigned before kt is called, so anything reacting to the report
+				// already reads the new value.
+				this.nome = value;
+				owner.kt(ix.Nome);
+			}
+		}
+
+		public bool ForaDoEstado
+		{
+			get
+			{
+				return this.foraDoEstado;
+			}
+			set
+			{
+				CfopBO owner = this;
+				// Setting the same flag again returns early, so repeated assignments never report
+				// a change.
+				if (this.foraDoEstado == value)
+				{
+					return;
+				}
+				this.foraDoEstado = value;
+				owner.kt(ix.ForaDoEstado);
+			}
+		}
+
+		public bool UtilizavelEmNFSe
+		{
+			get
+			{
+				return this.utilizavelEmNFSe;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (this.utilizavelEmNFSe == value)
+				{
+					return;
+				}
+				this.utilizavelEmNFSe = value;
+				owner.kt(ix.UtilizavelEmNFSe);
+			}
+		}
+
+		public bool UtilizavelEmCTe
+		{
+			get
+			{
+				return this.utilizavelEmCTe;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (this.utilizavelEmCTe == value)
+				{
+					return;
+				}
+				this.utilizavelEmCTe = value;
+				owner.kt(ix.UtilizavelEmCTe);
+			}
+		}
+
+		public bool CreditoIcms
+		{
+			get
+			{
+				return this.creditoIcms;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (this.creditoIcms == value)
+				{
+					return;
+				}
+				this.creditoIcms = value;
+				owner.kt(ix.CreditoIcms);
+			}
+		}
+
+		public bool CreditoIcmsST
+		{
+			get
+			{
+				return this.creditoIcmsST;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (this.creditoIcmsST == value)
+				{
+					return;
+				}
+				this.creditoIcmsST = value;
+				owner.kt(ix.CreditoIcmsST);
+			}
+		}
+
+		public bool CreditoIpi
+		{
+			get
+			{
+				return this.creditoIpi;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (this.creditoIpi == value)
+				{
+					return;
+				}
+				this.creditoIpi = value;
+				owner.kt(ix.CreditoIpi);
+			}
+		}
+
+		public string Natureza
+		{
+			get
+			{
+				return this.natureza;
+			}
+			set
+			{
+				CfopBO owner = this;
+				if (string.Equals(this.natureza, value, StringComparison.Ordinal))
+				{
+					return;
+				}
+				this.natureza = value;
+				owner.kt(ix.Natureza);
+			}
+		}
+
+		public CfopBO()
+		{
+		}
+	}
+}
