@@ -1,4 +1,5 @@
 using System;
+using Domain.Base;
 
 namespace Domain.ContabilidadeGerencial
 {
@@ -41,10 +42,10 @@ namespace Domain.ContabilidadeGerencial
 				{
 					return;
 				}
-				// The field is assigned before kt is called, so anything reacting to the report
+				// The field is assigned before SetChanged is called, so anything reacting to the report
 				// already reads the new value.
 				this.nome = value;
-				owner.kt(ix.Nome);
+				owner.SetChanged(Property.Nome);
 			}
 		}
 
@@ -64,7 +65,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.foraDoEstado = value;
-				owner.kt(ix.ForaDoEstado);
+				owner.SetChanged(Property.ForaDoEstado);
 			}
 		}
 
@@ -82,7 +83,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.utilizavelEmNFSe = value;
-				owner.kt(ix.UtilizavelEmNFSe);
+				owner.SetChanged(Property.UtilizavelEmNFSe);
 			}
 		}
 
@@ -100,7 +101,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.utilizavelEmCTe = value;
-				owner.kt(ix.UtilizavelEmCTe);
+				owner.SetChanged(Property.UtilizavelEmCTe);
 			}
 		}
 
@@ -118,7 +119,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.creditoIcms = value;
-				owner.kt(ix.CreditoIcms);
+				owner.SetChanged(Property.CreditoIcms);
 			}
 		}
 
@@ -136,7 +137,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.creditoIcmsST = value;
-				owner.kt(ix.CreditoIcmsST);
+				owner.SetChanged(Property.CreditoIcmsST);
 			}
 		}
 
@@ -154,7 +155,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.creditoIpi = value;
-				owner.kt(ix.CreditoIpi);
+				owner.SetChanged(Property.CreditoIpi);
 			}
 		}
 
@@ -172,7 +173,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.natureza = value;
-				owner.kt(ix.Natureza);
+				owner.SetChanged(Property.Natureza);
 			}
 		}
 
