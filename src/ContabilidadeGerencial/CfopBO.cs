@@ -34,7 +34,6 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				// Ordinal comparison, so a value differing only in case or culture still counts as
 				// a change and is reported. Two nulls compare equal, so clearing an already empty
 				// name reports nothing.
@@ -45,7 +44,7 @@ namespace Domain.ContabilidadeGerencial
 				// The field is assigned before SetChanged is called, so anything reacting to the report
 				// already reads the new value.
 				this.nome = value;
-				owner.SetChanged(Property.Nome);
+				this.SetChanged(Property.Nome);
 			}
 		}
 
@@ -57,7 +56,6 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				// Setting the same flag again returns early, so repeated assignments never report
 				// a change.
 				if (this.foraDoEstado == value)
@@ -65,7 +63,7 @@ namespace Domain.ContabilidadeGerencial
 					return;
 				}
 				this.foraDoEstado = value;
-				owner.SetChanged(Property.ForaDoEstado);
+				this.SetChanged(Property.ForaDoEstado);
 			}
 		}
 
@@ -77,13 +75,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (this.utilizavelEmNFSe == value)
 				{
 					return;
 				}
 				this.utilizavelEmNFSe = value;
-				owner.SetChanged(Property.UtilizavelEmNFSe);
+				this.SetChanged(Property.UtilizavelEmNFSe);
 			}
 		}
 
@@ -95,13 +92,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (this.utilizavelEmCTe == value)
 				{
 					return;
 				}
 				this.utilizavelEmCTe = value;
-				owner.SetChanged(Property.UtilizavelEmCTe);
+				this.SetChanged(Property.UtilizavelEmCTe);
 			}
 		}
 
@@ -113,13 +109,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (this.creditoIcms == value)
 				{
 					return;
 				}
 				this.creditoIcms = value;
-				owner.SetChanged(Property.CreditoIcms);
+				this.SetChanged(Property.CreditoIcms);
 			}
 		}
 
@@ -131,13 +126,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (this.creditoIcmsST == value)
 				{
 					return;
 				}
 				this.creditoIcmsST = value;
-				owner.SetChanged(Property.CreditoIcmsST);
+				this.SetChanged(Property.CreditoIcmsST);
 			}
 		}
 
@@ -149,13 +143,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (this.creditoIpi == value)
 				{
 					return;
 				}
 				this.creditoIpi = value;
-				owner.SetChanged(Property.CreditoIpi);
+				this.SetChanged(Property.CreditoIpi);
 			}
 		}
 
@@ -167,13 +160,12 @@ namespace Domain.ContabilidadeGerencial
 			}
 			set
 			{
-				CfopBO owner = this;
 				if (string.Equals(this.natureza, value, StringComparison.Ordinal))
 				{
 					return;
 				}
 				this.natureza = value;
-				owner.SetChanged(Property.Natureza);
+				this.SetChanged(Property.Natureza);
 			}
 		}
 
